@@ -1,0 +1,17 @@
+namespace Diagram_Load_Performance
+{
+	using System.Windows;
+	using Telerik.Windows.Controls;
+
+	/// <summary>
+	/// A diagram shape subclass with its own default style key, so a theme or style can target it
+	/// apart from plain diagram shapes.
+	/// </summary>
+	public class CustomShape : RadDiagramShape
+	{
+		static CustomShape()
+		{
+			DefaultStyleKeyProperty.OverrideMetadata(typeof(CustomShape), new FrameworkPropertyMetadata(typeof(CustomShape)));
+		}
+	}
+}
