@@ -1,3 +1,6 @@
+// Tells WPF that the program's generic theme (Themes/Generic.xaml) holds CustomShape's default style.
+[assembly: System.Windows.ThemeInfo(System.Windows.ResourceDictionaryLocation.None, System.Windows.ResourceDictionaryLocation.SourceAssembly)]
+
 namespace Diagram_Load_Performance
 {
 	using System.Windows;
