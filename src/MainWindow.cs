@@ -11,7 +11,7 @@ namespace Diagram_Load_Performance
 	{
 		#region Fields
 
-		private DateTime startStime;
+		private DateTime startTime;
 		private Random r = new Random();
 		private Brush[] brushes;
 		private Geometry g = ShapeFactory.GetShapeGeometry((CommonShapeType)8);
@@ -25,7 +25,7 @@ namespace Diagram_Load_Performance
 			AutomationManager.AutomationMode = AutomationMode.Disabled;
 			// Captured before InitializeComponent so the reported load time includes building the
 			// window and all shapes.
-			this.startStime = DateTime.Now;
+			this.startTime = DateTime.Now;
 			this.InitializeComponent();
 			this.PrepareBrushes();
 			// Runs in the constructor, before the first render, so ContentRendered times the
@@ -81,7 +81,7 @@ namespace Diagram_Load_Performance
 
 		private void Window_ContentRendered(object sender, EventArgs e)
 		{
-			var elapsedTime = DateTime.Now.Subtract(this.startStime).TotalSeconds;
+			var elapsedTime = DateTime.Now.Subtract(this.startTime).TotalSeconds;
 			this.infoBox.Text = "Canvas Load Time: " + elapsedTime + " s.";
 		}
 
