@@ -14,7 +14,7 @@ namespace Diagram_Load_Performance
 		private DateTime startTime;
 		private Random r = new Random();
 		private Brush[] brushes;
-		private Geometry g = ShapeFactory.GetShapeGeometry((CommonShapeType)8);
+		private Geometry g = ShapeFactory.GetShapeGeometry(CommonShapeType.HexagonShape);
 
 		#endregion
 
