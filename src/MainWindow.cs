@@ -12,9 +12,9 @@ namespace Diagram_Load_Performance
 		#region Fields
 
 		private DateTime startTime;
-		private Random r = new Random();
+		private Random random = new Random();
 		private Brush[] brushes;
-		private Geometry g = ShapeFactory.GetShapeGeometry(CommonShapeType.HexagonShape);
+		private Geometry geometry = ShapeFactory.GetShapeGeometry(CommonShapeType.HexagonShape);
 
 		#endregion
 
@@ -43,7 +43,7 @@ namespace Diagram_Load_Performance
 				{
 					CustomShape shape = new CustomShape();
 					shape.UseDefaultConnectors = false;
-					shape.Geometry = this.g;
+					shape.Geometry = this.geometry;
 					shape.Width = 40;
 					shape.Height = 35;
 					// The modulo cycles the 20 prepared brushes, so the index can keep counting
@@ -62,7 +62,7 @@ namespace Diagram_Load_Performance
 				{
 					CustomShape shape = new CustomShape();
 					shape.UseDefaultConnectors = false;
-					shape.Geometry = this.g;
+					shape.Geometry = this.geometry;
 					shape.Width = 40;
 					shape.Height = 35;
 					shape.Background = this.brushes[brushIndex%20];
@@ -90,7 +90,7 @@ namespace Diagram_Load_Performance
 			this.brushes = new Brush[20];
 			for (int i = 0; i < 20; i++)
 			{
-				this.brushes[i] = new SolidColorBrush(Color.FromArgb(255, (byte)r.Next(i, 255), (byte)r.Next(i, 255), (byte)r.Next(i, 255)));
+				this.brushes[i] = new SolidColorBrush(Color.FromArgb(255, (byte)this.random.Next(i, 255), (byte)this.random.Next(i, 255), (byte)this.random.Next(i, 255)));
 				// Frozen brushes are read-only and can be shared by many shapes.
 				this.brushes[i].Freeze();
 			}
