@@ -50,7 +50,7 @@ namespace Diagram_Load_Performance
 					// across both grids.
 					shape.Background = this.brushes[brushIndex%20];
 					shape.Position = new Point(colIndex * 60, rowIndex * 35);
-                    shape.Content = rowIndex;
+					shape.Content = rowIndex;
 					this.diagram1.Items.Add(shape);
 					brushIndex++;
 				}
